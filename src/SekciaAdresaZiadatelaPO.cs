@@ -10,8 +10,7 @@ namespace eGO.ValidationTypes.FormVersion.v150
     public partial class SekciaAdresaZiadatelaPO : ValidationSectionBase
     {
         /// <summary>
-        /// The class is in a file whose name differs from the class name, and its number list
-        /// starts empty.
+        /// The number list starts empty.
         /// </summary>
         private List<SekciaCisloPO> _SekciaCisloPO = new List<SekciaCisloPO>();
 
